@@ -1,0 +1,11 @@
+namespace ManagedServices
+{
+	using ManagedServices;
+
+	public abstract class MenuItemExtensions
+	{
+		public MenuItemExtensions()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace ManagedServices
+{
+    public class Mouse
+    {
+        public Mouse()
+        {
+        }
+    }
+}
