@@ -8,6 +8,11 @@ namespace ManagedServices
 	/// </summary>
 	public class Menu : IDisposable
 	{
+		unsafe public Menu(IMenu* menu)
+		{
+			mpMenu = menu;
+		}
+
 #region IDisposable Interface
 		/// <summary>
 		/// See base class for description.

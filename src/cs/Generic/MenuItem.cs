@@ -8,6 +8,11 @@ namespace ManagedServices
     /// </summary>
     public class MenuItem : IDisposable
 	{
+		unsafe public MenuItem(IMenuItem* item)
+		{
+			mpItem = item;
+		}
+
 #region IDisposable Interface
 	/// <summary>
     /// See base class for description.

@@ -9,5 +9,17 @@ namespace ManagedServices.ViewportTabs
             ViewportPreset preset = parameter as ViewportPreset;
             return preset != null && !preset.IsEditing;
         }
+
+        /// <summary>
+        /// Adds a viewport layout tab laid out as the preset says and makes it the active one.
+        /// </summary>
+        public override unsafe void Execute(object parameter)
+        {
+            if (CanExecute(parameter))
+            {
+                MaxSDK.IViewPanelManager* viewPanels = GetViewPanelInterface();
+                viewPanels->SetActiveViewPanel(viewPanels->CreateViewPanel(((ViewportPreset)parameter).Layout));
+            }
+        }
     }
 }

@@ -4,13 +4,10 @@ using NativeManagedPackaging;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using ManagedServices.Internal;
-using ManagedServices.SerializationHelper;
 
 using ManagedServices;
-using CSharpUtilities.SerializationHelper;
 
 using System.Windows.Forms;
-using ManagedServices.ManagedApp;
 using UiViewModels;
 
 using System.Windows;

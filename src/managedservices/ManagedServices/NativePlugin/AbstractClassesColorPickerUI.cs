@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using System.Windows.Forms;
 
-using CSharpUtilities.SerializationHelper;
 using System.Drawing;
 using MaxSDK;
 

@@ -5,11 +5,9 @@ using System.Runtime.InteropServices;
 using System.Drawing.Design;
 
 using CSharpUtilities;
-using CSharpUtilities.SerializationHelper;
 
 using NativeManagedPackaging;
 
-using ManagedServices.SerializationHelper;
 using ManagedServices;
 using MaxSDK;
 using ManagedServices.Internal;
@@ -27,6 +25,12 @@ namespace ManagedServices
         unsafe private WinFormDockingDelegate* mDockingDelegate;
 
         #region Constructor, de-constructors
+        unsafe public WinFormDockingFrame(Form form, WinFormDockingDelegate* dockingDelegate)
+        {
+            mForm = form;
+            mDockingDelegate = dockingDelegate;
+        }
+
         unsafe private void ReleaseReferences()
         {
             mDockingDelegate = null;

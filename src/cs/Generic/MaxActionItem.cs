@@ -1,0 +1,6 @@
+namespace ManagedServices
+{
+    public class MaxActionItem
+    {
+    }
+}
