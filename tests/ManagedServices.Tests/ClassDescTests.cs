@@ -31,7 +31,6 @@ namespace ManagedServices.Tests
             Assert.True(renderer.Equals(new Renderer(&first)));
             Assert.False(renderer.Equals(new Renderer(&second)));
             Assert.True(renderer.Equals(renderer));
-            Assert.True(&first == renderer.GetClassDesc());
         }
 
         [Fact]

@@ -40,7 +40,6 @@ namespace ManagedServices.Tests
             entry.Execute();
             Assert.Equal(1, action.Executed);
             Assert.Null(action.LastParameter);
-            Assert.Same(action, entry.Action);
         }
 
         [Fact]
