@@ -10,7 +10,7 @@ namespace ManagedServices
         private const int DockedSides = 15;
 
         private System.Windows.Forms.Form mForm;
-        private unsafe Internal.WinFormsCUIHandler* mHandler;
+        private Internal.WinFormsCUIHandler mHandler;
 
         /// <summary>
         /// Constructs a CUI WinformHandler instance that is associated with <paramref name="form"/>.
@@ -55,7 +55,7 @@ namespace ManagedServices
         /// <param name="e">the event args the caller may provide.</param>
         protected unsafe void SizeChanged(object sender, System.EventArgs e)
         {
-            mHandler->OnSizeChanged();
+            mHandler.OnSizeChanged();
         }
 
         /// <summary>
