@@ -27,9 +27,9 @@ namespace ManagedServices
             return pRet;
         }
 
-        protected virtual unsafe void Dispose(Boolean Boo)
+        protected virtual unsafe void Dispose(Boolean disposing)
         {
-            if (Boo)
+            if (disposing)
             {
                 // Dispose of managed objects.
                 mDesc = null;

@@ -11,9 +11,9 @@ namespace ManagedServices
 	/// <summary>
     /// See base class for description.
     /// </summary>
-    protected virtual unsafe void Dispose(Boolean Boo)
+    protected virtual unsafe void Dispose(Boolean disposing)
     {
-        if (Boo)
+        if (disposing)
         {
             // Dispose of managed objects.
             mpIcon = null;

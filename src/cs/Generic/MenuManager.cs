@@ -12,7 +12,7 @@ namespace ManagedServices
 		/// <summary>
 		/// Unimplemented: See base class for description.
 		/// </summary>
-		protected virtual void Dispose(Boolean Boo)
+		protected virtual void Dispose(Boolean disposing)
 		{
 		}
 

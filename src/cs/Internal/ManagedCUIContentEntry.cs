@@ -47,9 +47,9 @@ namespace ManagedServices.Internal
 		/// See base class for description.
 		/// </summary>
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected override void Dispose(Boolean Boo)
+		protected override void Dispose(Boolean disposing)
 		{
-			if (Boo)
+			if (disposing)
 			{
 				// Dispose of managed objects.
 				try
@@ -58,7 +58,7 @@ namespace ManagedServices.Internal
 				}
 				finally
 				{
-					base.Dispose(Boo);
+					base.Dispose(disposing);
 				}
 			}
 			else
@@ -70,7 +70,7 @@ namespace ManagedServices.Internal
 				}
 				finally
 				{
-					base.Dispose(Boo);
+					base.Dispose(disposing);
 				}
 			}
 		}

@@ -43,7 +43,7 @@ namespace ManagedServices
         }
         #endregion
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
         }
 

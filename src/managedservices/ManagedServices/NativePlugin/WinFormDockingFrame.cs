@@ -131,9 +131,9 @@ namespace ManagedServices
             }
         }
 
-        protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+        protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (b) { // disposing == true.
+            if (disposing) { // disposing == true.
                 mDockingDelegate = null;
                 mForm = null;
             }

@@ -88,9 +88,9 @@ namespace ManagedServices.ViewportTabs
 
         #region Dispose / Finalizer
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (b) { // disposing == true.
+            if (disposing) { // disposing == true.
                      // Dispose managed resources.
                 this.Cleanup();
             } else {
