@@ -10,7 +10,7 @@ namespace ManagedServices.Internal
 		public BaseContentAdapter(ICuiDockableContent adaptee)
 		{
 			mAdaptee = adaptee;
-			Debug.Assert(null != (object)mAdaptee, "The Adaptee cannot be null - BaseContentAdapter");
+			Debug.Assert(null != mAdaptee, "The Adaptee cannot be null - BaseContentAdapter");
 		}
 
 

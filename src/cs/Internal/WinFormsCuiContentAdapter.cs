@@ -29,7 +29,7 @@ namespace ManagedServices.Internal
             if (null != control)
             {
 				WindowsFormsHost elementHost = new WindowsFormsHost();
-				elementHost.Child = control as System.Windows.Forms.Control;
+				elementHost.Child = control;
 				//forms will ignore the location from wpf and manage its location via docking.
 				//Need to reset the location to 0,0 so that window decorations are drawn correctly.
 				control.Location = new System.Drawing.Point(0,0);
