@@ -39,12 +39,12 @@ namespace ManagedServices.Renderers
                 return true;
             }
 
-            Renderer gp = obj as Renderer;
-            if (Renderer.op_Equality(null, gp)) {
+            Renderer other = obj as Renderer;
+            if (Renderer.op_Equality(null, other)) {
                 return false;
             }
 
-            if (mRendererClassDesc == gp.mRendererClassDesc) {
+            if (mRendererClassDesc == other.mRendererClassDesc) {
                 return true;
             }
 
